@@ -1,0 +1,9 @@
+namespace WebView
+{
+    public class MyClass
+    {
+        public MyClass()
+        {
+        }
+    }
+}
