@@ -7,7 +7,8 @@
 // The host's part, played by the launcher example and the tests, is this surface and no more:
 //   Host.Launch(type), Host.Front, Host.HandedOn, Host.ReturnResult, Host.Dialog, Host.BuildMenu,
 //   Host.Reset; Activity.Content; AlertDialog.Title, Message; IMenuItem.Title; WebView.Client,
-//   WebView.Loads; the constructors of WebResourceError and SslError; SslErrorHandler.Proceeded.
+//   WebView.Loads; the constructors of WebResourceRequest, WebResourceError and SslError;
+//   SslErrorHandler.Proceeded.
 using System;
 using System.Collections.Generic;
 using System.Linq;

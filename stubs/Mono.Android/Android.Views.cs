@@ -327,6 +327,18 @@ namespace Android.Webkit
 
     public interface IWebResourceRequest
     {
+        bool IsForMainFrame { get; }
+    }
+
+    /// <summary>A request as the web view hands it to its client.</summary>
+    public class WebResourceRequest : IWebResourceRequest
+    {
+        public WebResourceRequest(bool isForMainFrame)
+        {
+            IsForMainFrame = isForMainFrame;
+        }
+
+        public bool IsForMainFrame { get; }
     }
 
     public class WebResourceError

@@ -77,7 +77,7 @@ namespace WebView.Droid.Tests
             Android.Webkit.WebView web = Web(main);
             Assert.Equal(ServerPage, web.Url);
             Assert.True(web.Settings.JavaScriptEnabled);
-            Assert.Equal(MixedContentHandling.AlwaysAllow, web.Settings.MixedContentMode);
+            Assert.Equal(MixedContentHandling.NeverAllow, web.Settings.MixedContentMode);
             Assert.True(web.Settings.AllowFileAccess && web.Settings.AllowContentAccess);
             Assert.True(web.Settings.AllowFileAccessFromFileURLs && web.Settings.AllowUniversalAccessFromFileURLs);
             Assert.True(web.Settings.JavaScriptCanOpenWindowsAutomatically);
@@ -186,15 +186,18 @@ namespace WebView.Droid.Tests
             MainActivity main = StartConfigured();
             Android.Webkit.WebView web = Web(main);
 
-            web.Client.OnReceivedError(web, null, new WebResourceError("net::ERR_ADDRESS_UNREACHABLE"));
+            web.Client.OnReceivedError(web, new WebResourceRequest(false), new WebResourceError("net::ERR_NAME_NOT_RESOLVED"));
+            Assert.Equal(ServerPage, web.Url);
+
+            web.Client.OnReceivedError(web, new WebResourceRequest(true), new WebResourceError("net::ERR_ADDRESS_UNREACHABLE"));
             Assert.StartsWith("data:text/html,", web.Url);
             Assert.Contains("net::ERR_ADDRESS_UNREACHABLE", web.Url);
             Assert.Contains("do not have an internet connection", web.Url);
 
-            web.Client.OnReceivedError(web, null, new WebResourceError("net::ERR_CONNECTION_REFUSED"));
+            web.Client.OnReceivedError(web, new WebResourceRequest(true), new WebResourceError("net::ERR_CONNECTION_REFUSED"));
             Assert.Contains("software on your server computer is not running", web.Url);
 
-            web.Client.OnReceivedError(web, null, new WebResourceError("net::ERR_TIMED_OUT"));
+            web.Client.OnReceivedError(web, new WebResourceRequest(true), new WebResourceError("net::ERR_TIMED_OUT"));
             Assert.Contains("net::ERR_TIMED_OUT", web.Url);
             Assert.DoesNotContain("internet connection", web.Url);
             Assert.DoesNotContain("usually means", web.Url);

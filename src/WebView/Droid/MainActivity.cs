@@ -64,7 +64,7 @@ namespace WebView.Droid
         {
             Android.Webkit.WebView web = FindViewById<Android.Webkit.WebView>(Resource.Id.webView);
 
-            web.Settings.MixedContentMode = MixedContentHandling.AlwaysAllow;
+            web.Settings.MixedContentMode = MixedContentHandling.NeverAllow;
             web.Settings.JavaScriptEnabled = true;
             web.Settings.AllowUniversalAccessFromFileURLs = true;
             web.Settings.AllowFileAccess = true;
@@ -228,6 +228,11 @@ namespace WebView.Droid
                IWebResourceRequest request,
                WebResourceError error)
         {
+            if (!request.IsForMainFrame)
+            {
+                return; // a failed image or script leaves the page as it is
+            }
+
             view.StopLoading();
 
             // Check for error types.
