@@ -159,7 +159,7 @@ namespace WebView.Droid
         }
 
         /// <summary>
-        /// Hnadle menu clicks.
+        /// Handle menu clicks.
         /// </summary>
         /// <param name="item"></param>
         /// <returns></returns>
